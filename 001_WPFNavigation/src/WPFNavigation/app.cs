@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using WPFNavigation;
 
 namespace WPFNavigation {
     public class App : Application {
