@@ -14,9 +14,8 @@ namespace WPFNavigation {
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            Page2 win = new Page2();
             NavigationService service = NavigationService.GetNavigationService(this);
-            service.Navigate(win);
+            service.Navigate(new Page2());
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)

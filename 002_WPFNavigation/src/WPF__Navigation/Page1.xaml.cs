@@ -20,11 +20,10 @@ namespace WPF实现Navigation
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             // 转到实例
-            Page2 p = new Page2();
             NavigationService NS = NavigationService.GetNavigationService(this);
             
             // 在NavigationService实例上调用Navigate(Object)方法。 
-            NS.Navigate(p); 
+            NS.Navigate(new Page2()); 
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -38,8 +37,7 @@ namespace WPF实现Navigation
         {
             // 直接显示内容 
             NavigationService NS = NavigationService.GetNavigationService(this);
-            Page2 p = new Page2(); 
-            NS.Content = p;
+            NS.Content = new Page2();
         }
     }
 }
